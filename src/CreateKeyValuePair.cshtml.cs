@@ -15,7 +15,6 @@ namespace ASP
     using System.Web.WebPages;
     
     #line 4 "..\..\Views\Vm\CreateKeyValuePair.cshtml"
-    using BRARENEX.Concrete.DAL.Entity;
     
     #line default
     #line hidden
@@ -27,7 +26,6 @@ namespace ASP
     #line hidden
     
     #line 5 "..\..\Views\Vm\CreateKeyValuePair.cshtml"
-    using BRARENEX.Interface.Model.EnumModel;
     
     #line default
     #line hidden
@@ -79,7 +77,7 @@ WriteLiteral("\r\n\r\n");
 
 
 #line 15 "..\..\Views\Vm\CreateKeyValuePair.cshtml"
- using (Ajax.BeginForm("CreateKeyValuePair", "Vm", ajaxOption, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
+ using (Ajax.BeginForm("CreateKeyValuePair", "Vm", null, ajaxOption, new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
 {
 }
 

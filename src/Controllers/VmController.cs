@@ -1,0 +1,12 @@
+using System.Web.Mvc;
+
+namespace BRARENEX.MvcApplication.Controllers
+{
+    public class VmController : Controller
+    {
+        public ActionResult AddKeyValuePair() => View();
+
+        [HttpPost]
+        public ActionResult CreateKeyValuePair() => View("AddKeyValuePair");
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="BRARENEX.global_asax" %>
