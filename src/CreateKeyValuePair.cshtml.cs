@@ -44,10 +44,10 @@ namespace ASP
     using System.Web.UI;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
-    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Vm/AddKeyValuePair.cshtml")]
-    public partial class _Page_Views_Vm_AddKeyValuePair_cshtml : System.Web.Mvc.WebViewPage<object>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Vm/CreateKeyValuePair.cshtml")]
+    public partial class _Page_Views_Vm_CreateKeyValuePair_cshtml : System.Web.Mvc.WebViewPage<object>
     {
-        public _Page_Views_Vm_AddKeyValuePair_cshtml()
+        public _Page_Views_Vm_CreateKeyValuePair_cshtml()
         {
         }
         protected global_asax ApplicationInstance

@@ -4,9 +4,9 @@ namespace BRARENEX.MvcApplication.Controllers
 {
     public class VmController : Controller
     {
-        public ActionResult AddKeyValuePair() => View();
+        public ActionResult AddKeyValuePair() => View("CreateKeyValuePair");
 
         [HttpPost]
-        public ActionResult CreateKeyValuePair() => View("AddKeyValuePair");
+        public ActionResult CreateKeyValuePair() => View();
     }
 }
